@@ -33,6 +33,7 @@ namespace 定长运动
             if (cardCount <= 0 || cardCount > 8)
             {
                 MessageBox.Show("初始卡失败!","出错");
+                button_connect.Enabled = true;
                 return;
             }
 
@@ -44,6 +45,7 @@ namespace 定长运动
             if (res != 0)
             {
                 MessageBox.Show("dmc_soft_reset == " + res);
+                button_connect.Enabled = true;
                 return;
             }
 
@@ -89,6 +91,7 @@ namespace 定长运动
         {
             if (m_bInit)
             {
+                this.timer1.Stop();
                 short res = LTDMC.dmc_board_close();
                 m_bInit = false;
             }
@@ -103,9 +106,9 @@ namespace 定长运动
             textBox_out.Text = cardNoOut.ToString();
 
             ushort errCode = 0;
-            // Only errCode is checked here; the call's return value is not.
-            LTDMC.nmc_get_errcode(_CardNo, 2, ref errCode);
-            if (errCode == 0)
+            // A failed read shows the bus as faulty too.
+            short res = LTDMC.nmc_get_errcode(_CardNo, 2, ref errCode);
+            if (res == 0 && errCode == 0)
             {
                 textBox_ecState.Text = "EtherCAT总线正常";
                 textBox_ecState.BackColor = Color.Green;
@@ -284,10 +287,11 @@ namespace 定长运动
                     if (res != 0)
                     {
                         MessageBox.Show("nmc_read_outbit_extern == " + res);
+                        return;
                     }
 
                     // This toggles the output: a bit read as 1 is written 0, and anything else is
-                    // written 1. If the read fails, state stays 0 and the bit is driven to 1.
+                    // written 1. If the read fails, nothing is written.
                     if (state == 1)
                     {
                         res = LTDMC.nmc_write_outbit_extern(_CardNo, 2, stationAddr, (ushort)index, 0);

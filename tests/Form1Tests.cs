@@ -72,11 +72,22 @@ namespace 定长运动.Tests
         }
 
         [Fact]
+        public void LosingTheCardShowsTheBusAsFaulty()
+        {
+            Open(0);
+            LTDMC.dmc_board_close();
+            Tick();
+            Assert.Equal("EtherCAT总线出错", Find<TextBox>("textBox_ecState").Text);
+            Assert.Equal(Color.Red, Find<TextBox>("textBox_ecState").BackColor);
+        }
+
+        [Fact]
         public void ClosingTheCardEnablesOpenAgainAndEndsOutputClicks()
         {
             Open(0);
             Find<Button>("button_disconnect").PerformClick();
             Assert.True(Find<Button>("button_connect").Enabled);
+            Assert.False(Timer1().Enabled);
             Assert.False(CardOpen());
             Assert.Empty(Answer(() => ClickOutput(3)));
         }
@@ -99,11 +110,11 @@ namespace 定长运动.Tests
         }
 
         [Fact]
-        public void OutputClickOnANodeWithoutModuleReportsTheCodes()
+        public void OutputClickOnANodeWithoutModuleReportsTheReadCode()
         {
             Open(0);
             Find<NumericUpDown>("nud_nodeID").Value = 1002;
-            Assert.Equal(new[] { "nmc_read_outbit_extern == 2", "nmc_write_outbit_extern == 2" }, Answer(() => ClickOutput(3)));
+            Assert.Equal(new[] { "nmc_read_outbit_extern == 2" }, Answer(() => ClickOutput(3)));
         }
 
         [Fact]
