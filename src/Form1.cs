@@ -99,11 +99,11 @@ namespace 定长运动
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            ushort cardNoIn = 0;
-            ushort cardNoOut = 0;
-            LTDMC.nmc_get_total_ionum(_CardNo, ref cardNoIn, ref cardNoOut);
-            textBox_in.Text = cardNoIn.ToString();
-            textBox_out.Text = cardNoOut.ToString();
+            ushort totalIn = 0;
+            ushort totalOut = 0;
+            LTDMC.nmc_get_total_ionum(_CardNo, ref totalIn, ref totalOut);
+            textBox_in.Text = totalIn.ToString();
+            textBox_out.Text = totalOut.ToString();
 
             ushort errCode = 0;
             // A failed read shows the bus as faulty too.
