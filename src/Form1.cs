@@ -4,7 +4,6 @@ namespace 定长运动
     using System.Drawing;
     using System.Windows.Forms;
     using csLTDMC;
-    using System.Runtime.CompilerServices;
 
     public partial class Form1 : Form
     {
@@ -92,7 +91,7 @@ namespace 定长运动
             if (m_bInit)
             {
                 this.timer1.Stop();
-                short res = LTDMC.dmc_board_close();
+                LTDMC.dmc_board_close();
                 m_bInit = false;
             }
             button_connect.Enabled = true;
@@ -135,7 +134,7 @@ namespace 定长运动
                 // Each pass moves the next bit into position 0, so label i always shows bit i. For
                 // example, in_value 0x0005 colours labels 0 and 2 red and the other 14 green. Bits
                 // above 15 are ignored.
-                in_value = (uint)(in_value >> 1);
+                in_value >>= 1;
             }
 
             #endregion
